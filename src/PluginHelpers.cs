@@ -1,0 +1,644 @@
+internal partial class PluginModule {
+    #region Private Types
+    
+#pragma warning disable 1591
+    
+    [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
+    internal static int uninitializing;
+    
+    [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
+    internal static b.Progress.State domainState;
+    
+    [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
+    internal static bool domainInitialized;
+    
+    [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
+    internal static b.Progress.State nativeState;
+    
+    [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
+    internal static int initialized;
+    
+    [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
+    internal static b.Progress.State vtableState;
+    
+    [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
+    internal static b.Progress.State processState;
+
+    [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
+    internal static uint __exit_list_size_app_domain;
+    
+    [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
+    internal static unsafe delegate*<void>* __onexitbegin_app_domain;
+    
+    [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
+    internal static unsafe delegate*<void>* __onexitend_app_domain;
+    
+    [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
+    internal static unsafe void* defaultDomainHandle;
+    
+    [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
+    internal static int defaultDomainRefCount;
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", EntryPoint="DecodePointer")]
+    [global::System.Security.SecurityCriticalAttribute()]
+    [global::System.Runtime.ConstrainedExecution.ReliabilityContractAttribute(global::System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, global::System.Runtime.ConstrainedExecution.Cer.Success)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    public static extern unsafe void* DecodePointer(void* Ptr);
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", EntryPoint="_encoded_null", CallingConvention=global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [global::System.Security.SecurityCriticalAttribute()]
+    [global::System.Runtime.ConstrainedExecution.ReliabilityContractAttribute(global::System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, global::System.Runtime.ConstrainedExecution.Cer.Success)]
+    public static extern unsafe void* _encoded_null();
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", EntryPoint="EncodePointer")]
+    [global::System.Runtime.ConstrainedExecution.ReliabilityContractAttribute(global::System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, global::System.Runtime.ConstrainedExecution.Cer.Success)]
+    [global::System.Security.SecurityCriticalAttribute()]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    public static extern unsafe void* EncodePointer(void* Ptr);
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern uint ColorHLSToRGB(ushort p0, ushort p1, ushort p2);
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern unsafe void ColorRGBToHLS(uint p0, ushort* p1, ushort* p2, ushort* p3);
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern int MulDiv(int p0, int p1, int p2);
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern unsafe void delete(void* p0);
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern unsafe void* @new(uint p0);
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern unsafe int SendMessageW(HWND__* p0, uint p1, uint p2, int p3);
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern unsafe int IsWindow(HWND__* p0);
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern unsafe uint RegisterWindowMessageW(char* p0);
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern unsafe int FileTimeToSystemTime(_FILETIME* p0, _SYSTEMTIME* p1);
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern unsafe int FileTimeToLocalFileTime(_FILETIME* p0, _FILETIME* p1);
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern unsafe int LocalFileTimeToFileTime(_FILETIME* p0, _FILETIME* p1);
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern unsafe int SystemTimeToFileTime(_SYSTEMTIME* p0, _FILETIME* p1);
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern unsafe HICON__* LoadCursorW(HINSTANCE__* p0, char* p1);
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern int GetSystemMetrics(int p0);
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern unsafe void* LoadImageW(HINSTANCE__* p0, char* p1, uint p2, int p3, int p4, uint p5);
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern uint GetSysColor(int p0);
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern unsafe HWND__* GetFocus();
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern unsafe int ImageList_Draw(_IMAGELIST* p0, int p1, HDC__* p2, int p3, int p4, uint p5);
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern unsafe int MapDialogRect(HWND__* p0, tagRECT* p1);
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern unsafe int GetObjectW(void* p0, int p1, void* p2);
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern unsafe int ReleaseDC(HWND__* p0, HDC__* p1);
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern unsafe int GetDeviceCaps(HDC__* p0, int p1);
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern unsafe HDC__* GetDC(HWND__* p0);
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern unsafe int GetScrollPos(HWND__* p0, int p1);
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern unsafe int SetWindowPos(HWND__* p0, HWND__* p1, int p2, int p3, int p4, int p5, uint p6);
+    
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern unsafe int SetWindowLongW(HWND__* p0, int p1, int p2);
+
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern unsafe int GetWindowLongW(HWND__* p0, int p1);
+
+    [global::System.Runtime.CompilerServices.MethodImplAttribute((global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern unsafe void* _getFiberPtrId();
+
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern void _amsg_exit(int p0);
+
+    [global::System.Runtime.CompilerServices.MethodImplAttribute((global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern void __security_init_cookie();
+
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern void Sleep(uint p0);
+
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern void _cexit();
+
+    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern unsafe int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
+#pragma warning restore 1591
+
+    #endregion
+    
+
+    internal static float GetBrightness(uint rgbColor) {
+        return (float)((((byte)((ushort)(rgbColor) >> 8)) * (double)0.6f + ((byte)(rgbColor >> 16)) * (double)0.1f + ((byte)(rgbColor)) * (double)0.3f) / 255.0);
+    }
+
+    internal static uint AdjustBrightness(uint rgbColor, float amount, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool rgbMethod) {
+        if (rgbMethod) {
+            byte blue;
+            byte green;
+            byte red;
+
+            byte oldRed = (byte)(rgbColor);
+            byte oldGreen = (byte)(rgbColor >> 8);
+            byte oldBlue = (byte)(rgbColor >> 16);
+            if (amount > (float)(0)) {
+                float redValue;
+                float greenValue;
+                float blueValue;
+                double newRed = (double)(255 - oldRed) * (double)amount + oldRed;
+                if (255.0 < newRed) {
+                    redValue = (float)255.0;
+                }
+                else {
+                    redValue = (float)newRed;
+                }
+                red = (byte)(((uint)redValue) & 255u);
+                double newGreen = (double)(255 - oldGreen) * (double)amount + oldGreen;
+                if (255.0 < newGreen) {
+                    greenValue = (float)255.0;
+                }
+                else {
+                    greenValue = (float)newGreen;
+                }
+                green = (byte)(((uint)greenValue) & 255u);
+                double newBlue = (double)(255 - oldBlue) * (double)amount + oldBlue;
+                if (255.0 < newBlue) {
+                    blueValue = (float)255.0;
+                }
+                else {
+                    blueValue = (float)newBlue;
+                }
+                blue = (byte)(((uint)blueValue) & 255u);
+            }
+            else {
+                float redValue;
+                float greenValue;
+                float blueValue;
+                double newRed = amount * (double)oldRed + oldRed;
+                if (0.0 > newRed) {
+                    redValue = (float)0.0;
+                }
+                else {
+                    redValue = (float)newRed;
+                }
+                red = (byte)(((uint)redValue) & 255u);
+                double newGreen = amount * (double)oldGreen + oldGreen;
+                if (0.0 > newGreen) {
+                    greenValue = 0.0F;
+                }
+                else {
+                    greenValue = (float)newGreen;
+                }
+                green = (byte)(((uint)greenValue) & 255u);
+                double newBlue = amount * (double)oldBlue + oldBlue;
+                if (0.0 > newBlue) {
+                    blueValue = 0.0F;
+                }
+                else {
+                    blueValue = (float)newBlue;
+                }
+                blue = (byte)(((uint)blueValue) & 255u);
+            }
+            return ((((uint)blue << 8) | green) << 8) | red;
+        }
+        return hs(rgbColor, (float)((double)GetBrightness(rgbColor) + amount));
+    }
+
+    internal static unsafe void CreateModuleInitialiser() {
+        ModuleInitialiser* global_modinit_obj = ((ModuleInitialiser*)(@new(1u)));
+        bool global_omni_mutex_hasLock = false;
+        ModuleInitialiser* return_value;
+        try{
+        if ((global_modinit_obj == ((ModuleInitialiser*)(0)))) {
+            return_value = ((ModuleInitialiser*)(0));
+            global_omni_mutex_hasLock = true;
+        } else {
+            System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
+            return_value = global_modinit_obj;
+            global_omni_mutex_hasLock = true;
+        }
+        }
+        finally {
+            if ( !global_omni_mutex_hasLock) {
+                delete(((void*)(global_modinit_obj)));
+            }
+        }
+        an = return_value;
+    }
+
+    [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static bool IsSafeToInitialize() {
+        return (__native_dllmain_reason == uint.MaxValue)
+            || (__native_vcclrit_reason != uint.MaxValue)
+            || (__native_dllmain_reason != 1u && __native_dllmain_reason != 0u);
+    }
+
+    internal static void ThrowNestedModuleLoadException(System.Exception innerException, System.Exception nestedException) {
+        throw new global::b.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module " +
+                "to fail to load.\n", 
+                innerException, 
+                nestedException);
+    }
+
+    internal static void ThrowModuleLoadException(string errorMessage) {
+        throw new global::b.ModuleLoadException(errorMessage);
+    }
+
+    internal static void ThrowModuleLoadException(string errorMessage, System.Exception innerException) {
+        throw new global::b.ModuleLoadException(errorMessage, innerException);
+    }
+
+    internal static void RegisterModuleUninitializer(System.EventHandler handler) {
+        global::b.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+    }
+
+    [global::System.Security.SecuritySafeCriticalAttribute()]
+    internal static unsafe global::System.Guid FromGUID(_GUID* guid) {
+        byte* bytes = (byte*)(guid);
+        return new global::System.Guid(((uint)(*((int*)(bytes))))
+                    , *((ushort*)(bytes + 4)), *((ushort*)(bytes + 6)), bytes[8]
+                    , bytes[9]
+                    , bytes[10]
+                    , bytes[11]
+                    , bytes[12]
+                    , bytes[13]
+                    , bytes[14]
+                    , bytes[15]
+                    );
+    }
+
+    [global::System.Security.SecuritySafeCriticalAttribute()]
+    internal static unsafe int DefaultDomainNoOp(void* cookie) {
+        global::System.GC.KeepAlive((object)2147483647);
+        return 0;
+    }
+
+    [global::System.Security.SecuritySafeCriticalAttribute()]
+    [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static bool ShouldInitializeNative() {
+        return (jj() && !hc)
+            || (jk() && !he && __native_startup_state == __enative_startup_state.__uninitialized);
+    }
+
+    [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static bool IsDllMainInitialized() {
+        return hd;
+    }
+
+    internal static void ResetInitialized() {
+        initialized = 0;
+    }
+
+    internal static void ResetUninitializing() {
+        uninitializing = 0;
+    }
+
+    internal static void ResetDomainInitialized() {
+        domainInitialized = false;
+    }
+
+    internal static void ResetVtableState() {
+        vtableState = global::b.Progress.State.IDLE;
+    }
+
+    internal static void ResetNativeState() {
+        nativeState = global::b.Progress.State.IDLE;
+    }
+
+    internal static void ResetProcessState() {
+        processState = global::b.Progress.State.IDLE;
+    }
+
+    internal static void ResetDomainState() {
+        domainState = global::b.Progress.State.IDLE;
+    }
+
+    [global::System.Security.SecurityCriticalAttribute()]
+    internal static unsafe void InitializeDefaultDomain(global::b.LanguageSupport* module_initialiser) {
+        GcHandleAssign(((aj*)(module_initialiser)), "The C++ module failed to load while attempting to initialize the default appdomain." +
+                "\n");
+        jn();
+    }
+
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.Security.SecurityCriticalAttribute()]
+    internal static unsafe void InitializeUninitializer(global::b.LanguageSupport* module_initialiser) {
+        GcHandleAssign(((aj*)(module_initialiser)), "The C++ module failed to load during registration for the unload events.\n");
+        RegisterModuleUninitializer(new global::System.EventHandler(DomainUnload));
+    }
+
+    [global::System.Security.SecurityCriticalAttribute()]
+    internal static void RunAppExitCallbacks() {
+        _app_exit_callback();
+    }
+
+    [global::System.Security.SecurityCriticalAttribute()]
+    internal static unsafe int DefaultDomainExitCallback(void* cookie) {
+        _exit_callback();
+        hc = false;
+        if (hi) {
+            _cexit();
+            __native_startup_state = __enative_startup_state.__uninitialized;
+            hi = false;
+        }
+        he = false;
+        return 0;
+    }
+
+    [global::System.Runtime.ConstrainedExecution.ReliabilityContractAttribute(global::System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, global::System.Runtime.ConstrainedExecution.Cer.Success)]
+    [global::System.Runtime.ConstrainedExecution.PrePrepareMethodAttribute()]
+    [global::System.Security.SecurityCriticalAttribute()]
+    internal static void DomainUnload(object source, System.EventArgs arguments) {
+        if (initialized != 0) {
+            int alreadyUnloading = global::System.Threading.Interlocked.Exchange(ref uninitializing, 1);
+            if (alreadyUnloading == 0) {
+                bool fFinalCleanup = (global::System.Threading.Interlocked.Decrement(ref hf) == 0);
+                RunAppExitCallbacks();
+                if (fFinalCleanup) {
+                    ke();
+                }
+            }
+        }
+    }
+
+    [global::System.Runtime.ConstrainedExecution.ReliabilityContractAttribute(global::System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, global::System.Runtime.ConstrainedExecution.Cer.Success)]
+    [global::System.Security.SecurityCriticalAttribute()]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    internal static unsafe void CleanupModule(global::b.LanguageSupport* module_initialiser, System.Exception innerException) {
+        try {
+            bool fFinalCleanup = (global::System.Threading.Interlocked.Decrement(ref hf) == 0);
+            RunAppExitCallbacks();
+            if (fFinalCleanup) {
+                ke();
+            }
+        }
+        catch (System.Exception nestedException) {
+            ThrowNestedModuleLoadException(innerException, nestedException);
+        }
+    }
+
+    [global::System.Security.SecurityCriticalAttribute()]
+    internal static unsafe b.LanguageSupport* LanguageSupportConstruct(global::b.LanguageSupport* module_initialiser) {
+        GcHandleConstruct(((aj*)(module_initialiser)));
+        return module_initialiser;
+    }
+
+    [global::System.Security.SecurityCriticalAttribute()]
+    internal static unsafe void LanguageSupportDestruct(global::b.LanguageSupport* module_initialiser) {
+        GcHandleDestruct(((aj*)(module_initialiser)));
+    }
+
+    [global::System.Runtime.ConstrainedExecution.ReliabilityContractAttribute(global::System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, global::System.Runtime.ConstrainedExecution.Cer.Success)]
+    [global::System.Security.SecurityCriticalAttribute()]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    internal static unsafe void LanguageSupportInitialize(global::b.LanguageSupport* module_initialiser) {
+        bool fFinalCleanup = false;
+        global::System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
+        try {
+            GcHandleAssign(((aj*)(module_initialiser)), "The C++ module failed to load.\n");
+            global::System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
+            try { }
+            finally {
+                global::System.Threading.Interlocked.Increment(ref hf);
+                fFinalCleanup = true;
+            }
+            kb(module_initialiser);
+        }
+        catch (System.Exception innerException) {
+            if (fFinalCleanup) {
+                CleanupModule(module_initialiser, innerException);
+            }
+            ThrowModuleLoadException(GcHandleToString(((aj*)(module_initialiser))), innerException);
+        }
+    }
+
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.Security.SecuritySafeCriticalAttribute()]
+    internal static unsafe aj* GcHandleConstruct(aj* valuetype_gchandle) {
+        global::System.IntPtr handle = ((global::System.IntPtr)(global::System.Runtime.InteropServices.GCHandle.Alloc((object)null)));
+        (*(((int*)(valuetype_gchandle)))) = ((int)(handle.ToPointer()));
+        return valuetype_gchandle;
+    }
+
+    [global::System.Security.SecurityCriticalAttribute()]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    internal static unsafe void GcHandleDestruct(aj* valuetype_gchandle) {
+        global::System.IntPtr handle = new global::System.IntPtr((*(((int*)(valuetype_gchandle)))));
+        global::System.Runtime.InteropServices.GCHandle gcHandle = ((global::System.Runtime.InteropServices.GCHandle)(handle));
+        gcHandle.Free();
+        (*(((int*)(valuetype_gchandle)))) = 0;
+    }
+
+    [global::System.Security.SecurityCriticalAttribute()]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    internal static unsafe aj* GcHandleAssign(aj* valuetype_gchandle, string str) {
+        global::System.IntPtr handle = new global::System.IntPtr((*(((int*)(valuetype_gchandle)))));
+        global::System.Runtime.InteropServices.GCHandle gcHandle = ((global::System.Runtime.InteropServices.GCHandle)(handle));
+        gcHandle.Target = str;
+        return valuetype_gchandle;
+    }
+
+    [global::System.Security.SecuritySafeCriticalAttribute()]
+    internal static unsafe string GcHandleToString(aj* valuetype_gchandle) {
+        global::System.IntPtr handle = new global::System.IntPtr((*(((int*)(valuetype_gchandle)))));
+        global::System.Runtime.InteropServices.GCHandle gcHandle = ((global::System.Runtime.InteropServices.GCHandle)(handle));
+        return ((string)(gcHandle.Target));
+    }
+
+    [global::System.Security.SecurityCriticalAttribute()]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    internal static unsafe global::System.ValueType GetDefaultDomainHandle() {
+        if ((defaultDomainHandle != ((void*)(0)))) {
+            global::System.IntPtr handle = new global::System.IntPtr(defaultDomainHandle);
+            return ((global::System.ValueType)(global::System.Runtime.InteropServices.GCHandle.FromIntPtr(handle)));
+        }
+        return null;
+    }
+
+    [global::System.Security.SecurityCriticalAttribute()]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    internal static unsafe void SetDefaultDomain(object value) {
+        defaultDomainHandle = ((void*)(0));
+        kq(value);
+    }
+
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.Security.SecuritySafeCriticalAttribute()]
+    [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static bool HasDefaultDomain() {
+        return kr() != null;
+    }
+
+    [global::System.Security.SecurityCriticalAttribute()]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    internal static void AddDefaultDomainReference() {
+        if (!HasDefaultDomain()) {
+            SetDefaultDomain(new object());
+            defaultDomainRefCount = 0;
+        }
+        defaultDomainRefCount = defaultDomainRefCount + 1;
+    }
+
+    [global::System.Security.SecurityCriticalAttribute()]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    internal static void RemoveDefaultDomainReference() {
+        defaultDomainRefCount = defaultDomainRefCount - 1;
+        if (defaultDomainRefCount == 0) {
+            ks();
+        }
+    }
+
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.Security.SecurityCriticalAttribute()]
+    [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static bool EnsureDefaultDomain() {
+        AddDefaultDomainReference();
+        return HasDefaultDomain();
+    }
+
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.Security.SecurityCriticalAttribute()]
+    internal static void ReleaseDefaultDomain() {
+        RemoveDefaultDomainReference();
+    }
+
+    [global::System.Security.SecurityCriticalAttribute()]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    internal static unsafe int _initatexit_m() {
+        bool value = true;
+        int returnValue = 0;
+        if (EnsureDefaultDomain() == value) {
+            global::System.IntPtr pv = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
+            hn = ((delegate*<void>*)(EncodePointer(pv.ToPointer())));
+            ho = hn;
+            hm = 32u;
+            returnValue = 1;
+        }
+        return returnValue;
+    }
+
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.Security.SecurityCriticalAttribute()]
+    internal static unsafe int _initatexit_app_domain() {
+        bool value = true;
+        if (EnsureDefaultDomain() == value) {
+            global::System.IntPtr pv = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
+            __onexitbegin_app_domain = ((delegate*<void>*)(EncodePointer(pv.ToPointer())));
+            __onexitend_app_domain = __onexitbegin_app_domain;
+            __exit_list_size_app_domain = 32u;
+        }
+        return 1;
+    }
+
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    internal static global::System.ModuleHandle GetModuleHandle() {
+        return typeof(global::b.ThisModule).Module.ModuleHandle;
+    }
+
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.Security.SecurityCriticalAttribute()]
+    internal static unsafe delegate*<void*> ResolveFunctionPointer(delegate*<void*> methodToken) {
+        global::System.RuntimeMethodHandle methodHandle;
+        global::System.IntPtr fnptr;
+        global::System.ModuleHandle moduleHandle = GetModuleHandle();
+        methodHandle = moduleHandle.ResolveMethodHandle((int)methodToken);
+        fnptr = methodHandle.GetFunctionPointer();
+        return ((delegate*<void*>)(fnptr.ToPointer()));
+    }
+}
