@@ -28,10 +28,10 @@ internal partial class PluginModule {
     internal static uint __exit_list_size_app_domain;
     
     [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
-    internal static unsafe delegate*<void>* __onexitbegin_app_domain;
+    internal static unsafe void** __onexitbegin_app_domain;
     
     [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
-    internal static unsafe delegate*<void>* __onexitend_app_domain;
+    internal static unsafe void** __onexitend_app_domain;
     
     [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
     internal static unsafe void* defaultDomainHandle;
@@ -57,137 +57,137 @@ internal partial class PluginModule {
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     public static extern unsafe void* EncodePointer(void* Ptr);
     
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("SHLWAPI.dll", EntryPoint="ColorHLSToRGB", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern uint ColorHLSToRGB(ushort p0, ushort p1, ushort p2);
     
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("SHLWAPI.dll", EntryPoint="ColorRGBToHLS", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void ColorRGBToHLS(uint p0, ushort* p1, ushort* p2, ushort* p3);
     
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", EntryPoint="MulDiv", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern int MulDiv(int p0, int p1, int p2);
     
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", EntryPoint="??3@YAXPAX@Z", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void delete(void* p0);
     
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", EntryPoint="??2@YAPAXI@Z", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void* @new(uint p0);
     
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("USER32.dll", EntryPoint="SendMessageW", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe int SendMessageW(HWND__* p0, uint p1, uint p2, int p3);
     
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("USER32.dll", EntryPoint="IsWindow", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe int IsWindow(HWND__* p0);
     
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("USER32.dll", EntryPoint="RegisterWindowMessageW", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe uint RegisterWindowMessageW(char* p0);
     
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", EntryPoint="FileTimeToSystemTime", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe int FileTimeToSystemTime(_FILETIME* p0, _SYSTEMTIME* p1);
     
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", EntryPoint="FileTimeToLocalFileTime", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe int FileTimeToLocalFileTime(_FILETIME* p0, _FILETIME* p1);
     
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", EntryPoint="LocalFileTimeToFileTime", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe int LocalFileTimeToFileTime(_FILETIME* p0, _FILETIME* p1);
     
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", EntryPoint="SystemTimeToFileTime", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe int SystemTimeToFileTime(_SYSTEMTIME* p0, _FILETIME* p1);
     
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("USER32.dll", EntryPoint="LoadCursorW", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe HICON__* LoadCursorW(HINSTANCE__* p0, char* p1);
     
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("USER32.dll", EntryPoint="GetSystemMetrics", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern int GetSystemMetrics(int p0);
     
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("USER32.dll", EntryPoint="LoadImageW", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void* LoadImageW(HINSTANCE__* p0, char* p1, uint p2, int p3, int p4, uint p5);
     
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("USER32.dll", EntryPoint="GetSysColor", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern uint GetSysColor(int p0);
     
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("USER32.dll", EntryPoint="GetFocus", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe HWND__* GetFocus();
     
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("COMCTL32.dll", EntryPoint="ImageList_Draw", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe int ImageList_Draw(_IMAGELIST* p0, int p1, HDC__* p2, int p3, int p4, uint p5);
     
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("USER32.dll", EntryPoint="MapDialogRect", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe int MapDialogRect(HWND__* p0, tagRECT* p1);
     
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("GDI32.dll", EntryPoint="GetObjectW", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe int GetObjectW(void* p0, int p1, void* p2);
     
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("USER32.dll", EntryPoint="ReleaseDC", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe int ReleaseDC(HWND__* p0, HDC__* p1);
     
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("GDI32.dll", EntryPoint="GetDeviceCaps", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe int GetDeviceCaps(HDC__* p0, int p1);
     
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("USER32.dll", EntryPoint="GetDC", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe HDC__* GetDC(HWND__* p0);
     
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("USER32.dll", EntryPoint="GetScrollPos", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe int GetScrollPos(HWND__* p0, int p1);
     
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("USER32.dll", EntryPoint="SetWindowPos", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe int SetWindowPos(HWND__* p0, HWND__* p1, int p2, int p3, int p4, int p5, uint p6);
     
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("USER32.dll", EntryPoint="SetWindowLongW", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe int SetWindowLongW(HWND__* p0, int p1, int p2);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("USER32.dll", EntryPoint="GetWindowLongW", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe int GetWindowLongW(HWND__* p0, int p1);
@@ -196,7 +196,7 @@ internal partial class PluginModule {
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void* _getFiberPtrId();
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", EntryPoint="_amsg_exit", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern void _amsg_exit(int p0);
@@ -205,17 +205,17 @@ internal partial class PluginModule {
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern void __security_init_cookie();
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", EntryPoint="Sleep", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern void Sleep(uint p0);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", EntryPoint="_cexit", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern void _cexit();
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", EntryPoint="__FrameUnwindFilter", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
@@ -562,7 +562,7 @@ internal partial class PluginModule {
     [global::System.Security.SecuritySafeCriticalAttribute()]
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool HasDefaultDomain() {
-        return kr() != null;
+        return GetDefaultDomainHandle() != null;
     }
 
     [global::System.Security.SecurityCriticalAttribute()]
@@ -605,7 +605,7 @@ internal partial class PluginModule {
         int returnValue = 0;
         if (EnsureDefaultDomain() == value) {
             global::System.IntPtr pv = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
-            hn = ((delegate*<void>*)(EncodePointer(pv.ToPointer())));
+            hn = ((void**)(EncodePointer(pv.ToPointer())));
             ho = hn;
             hm = 32u;
             returnValue = 1;
@@ -619,7 +619,7 @@ internal partial class PluginModule {
         bool value = true;
         if (EnsureDefaultDomain() == value) {
             global::System.IntPtr pv = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
-            __onexitbegin_app_domain = ((delegate*<void>*)(EncodePointer(pv.ToPointer())));
+            __onexitbegin_app_domain = ((void**)(EncodePointer(pv.ToPointer())));
             __onexitend_app_domain = __onexitbegin_app_domain;
             __exit_list_size_app_domain = 32u;
         }
