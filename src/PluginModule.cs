@@ -1,0 +1,175 @@
+// The C runtime members of the module that PluginHelpers.cs calls, hs, and the module's start.
+internal partial class PluginModule {
+    // No DllMain call is under way while these are uint.MaxValue; a managed module never sets them otherwise.
+    [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
+    internal static uint __native_dllmain_reason = uint.MaxValue;
+
+    [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
+    internal static uint __native_vcclrit_reason = uint.MaxValue;
+
+    [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
+    internal static __enative_startup_state __native_startup_state = __enative_startup_state.__uninitialized;
+
+    // The per-process part is initialised.
+    [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
+    internal static bool hc;
+
+    // The native part is initialised.
+    [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
+    internal static bool he;
+
+    // The native part was initialised by the module's own start, so shut-down calls _cexit.
+    [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
+    internal static bool hi;
+
+    // The native part was initialised from DllMain, which never happens in this module.
+    [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
+    internal static bool hd;
+
+    // How many application domains hold the module.
+    [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
+    internal static int hf;
+
+    // The per-process exit table: size, begin and end.
+    [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
+    internal static uint hm;
+
+    [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
+    internal static unsafe void** hn;
+
+    [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
+    internal static unsafe void** ho;
+
+    [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
+    internal static unsafe ModuleInitialiser* an;
+
+    // The module's start, as the C++/CLI module constructor was.
+    [global::System.Runtime.CompilerServices.ModuleInitializerAttribute()]
+    internal static unsafe void ModuleLoad() {
+        global::b.LanguageSupport languageSupport;
+        LanguageSupportConstruct(&languageSupport);
+        try {
+            LanguageSupportInitialize(&languageSupport);
+        }
+        finally {
+            LanguageSupportDestruct(&languageSupport);
+        }
+    }
+
+    [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static bool jj() {
+        return true;
+    }
+
+    [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static bool jk() {
+        return true;
+    }
+
+    // Runs DefaultDomainNoOp in the default application domain, which is this process's one domain.
+    [global::System.Security.SecurityCriticalAttribute()]
+    internal static unsafe void jn() {
+        DefaultDomainNoOp(null);
+    }
+
+    [global::System.Security.SecurityCriticalAttribute()]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    internal static unsafe void kb(global::b.LanguageSupport* module_initialiser) {
+        if (!IsSafeToInitialize()) {
+            throw new global::System.InvalidOperationException("The C++ module cannot be initialized while a DllMain call is under way.\n");
+        }
+        if (ShouldInitializeNative()) {
+            InitializeDefaultDomain(module_initialiser);
+        }
+        if (jk() && !he) {
+            GcHandleAssign(((aj*)(module_initialiser)), "The C++ module failed to load during native initialization.\n");
+            nativeState = global::b.Progress.State.STARTED;
+            __native_startup_state = __enative_startup_state.__initializing;
+            CreateModuleInitialiser();
+            __native_startup_state = __enative_startup_state.__initialized;
+            he = true;
+            hi = true;
+            nativeState = global::b.Progress.State.COMPLETED;
+        }
+        if (jj() && !hc) {
+            GcHandleAssign(((aj*)(module_initialiser)), "The C++ module failed to load during process initialization.\n");
+            processState = global::b.Progress.State.STARTED;
+            _initatexit_m();
+            hc = true;
+            processState = global::b.Progress.State.COMPLETED;
+        }
+        GcHandleAssign(((aj*)(module_initialiser)), "The C++ module failed to load during appdomain initialization.\n");
+        domainState = global::b.Progress.State.STARTED;
+        _initatexit_app_domain();
+        domainInitialized = true;
+        domainState = global::b.Progress.State.COMPLETED;
+        initialized = 1;
+        InitializeUninitializer(module_initialiser);
+    }
+
+    [global::System.Security.SecurityCriticalAttribute()]
+    internal static unsafe void ke() {
+        DefaultDomainExitCallback(null);
+    }
+
+    [global::System.Security.SecurityCriticalAttribute()]
+    internal static unsafe void kq(object value) {
+        defaultDomainHandle = ((global::System.IntPtr)(global::System.Runtime.InteropServices.GCHandle.Alloc(value))).ToPointer();
+    }
+
+    [global::System.Security.SecurityCriticalAttribute()]
+    internal static unsafe void ks() {
+        ((global::System.Runtime.InteropServices.GCHandle)(new global::System.IntPtr(defaultDomainHandle))).Free();
+        defaultDomainHandle = ((void*)(0));
+    }
+
+    [global::System.Security.SecurityCriticalAttribute()]
+    internal static unsafe void _app_exit_callback() {
+        RunExitTable(ref __onexitbegin_app_domain, ref __onexitend_app_domain);
+    }
+
+    [global::System.Security.SecurityCriticalAttribute()]
+    internal static unsafe void _exit_callback() {
+        RunExitTable(ref hn, ref ho);
+    }
+
+    // Calls the table's entries newest first, frees it and drops the default-domain reference that its _initatexit_* took.
+    [global::System.Security.SecurityCriticalAttribute()]
+    private static unsafe void RunExitTable(ref void** onexitbegin, ref void** onexitend) {
+        if (onexitbegin == ((void**)(0))) {
+            return;
+        }
+        void** begin = ((void**)(DecodePointer(onexitbegin)));
+        void** end = ((void**)(DecodePointer(onexitend)));
+        while (--end >= begin) {
+            ((delegate*<void>)(DecodePointer(*end)))();
+        }
+        global::System.Runtime.InteropServices.Marshal.FreeHGlobal(new global::System.IntPtr(begin));
+        onexitbegin = ((void**)(0));
+        onexitend = ((void**)(0));
+        ReleaseDefaultDomain();
+    }
+
+    // Sets the colour's HLS luminance to brightness (0..1) and keeps its hue and saturation.
+    internal static unsafe uint hs(uint rgbColor, float brightness) {
+        ushort hue;
+        ushort luminance;
+        ushort saturation;
+        ColorRGBToHLS(rgbColor, &hue, &luminance, &saturation);
+        float newLuminance = brightness * 240.0F;
+        if (newLuminance > 240.0F) {
+            newLuminance = 240.0F;
+        }
+        else if (newLuminance < 0.0F) {
+            newLuminance = 0.0F;
+        }
+        return ColorHLSToRGB(hue, (ushort)newLuminance, saturation);
+    }
+}
+
+namespace System.Runtime.CompilerServices {
+    // net48 lacks it; the C# compiler and Mono run the method that it marks when the module loads.
+    [global::System.AttributeUsageAttribute(global::System.AttributeTargets.Method, Inherited=false)]
+    internal sealed class ModuleInitializerAttribute : global::System.Attribute {
+    }
+}
