@@ -1,6 +1,6 @@
 // The C runtime's module support types that the module's start-up and shut-down use.
 
-namespace b.Progress {
+namespace CrtImplementationDetails.Progress {
     internal enum State {
         IDLE,
         STARTED,
@@ -8,7 +8,7 @@ namespace b.Progress {
     }
 }
 
-namespace b {
+namespace CrtImplementationDetails {
     // The native object that the start keeps on its stack: one GC handle slot.
     [global::System.Runtime.InteropServices.StructLayoutAttribute(global::System.Runtime.InteropServices.LayoutKind.Sequential, Size=4)]
     [global::System.Runtime.CompilerServices.NativeCppClassAttribute()]

@@ -7,22 +7,22 @@ internal partial class PluginModule {
     internal static int uninitializing;
     
     [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
-    internal static b.Progress.State domainState;
+    internal static CrtImplementationDetails.Progress.State domainState;
     
     [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
     internal static bool domainInitialized;
     
     [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
-    internal static b.Progress.State nativeState;
+    internal static CrtImplementationDetails.Progress.State nativeState;
     
     [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
     internal static int initialized;
     
     [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
-    internal static b.Progress.State vtableState;
+    internal static CrtImplementationDetails.Progress.State vtableState;
     
     [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
-    internal static b.Progress.State processState;
+    internal static CrtImplementationDetails.Progress.State processState;
 
     [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
     internal static uint __exit_list_size_app_domain;
@@ -330,22 +330,22 @@ internal partial class PluginModule {
     }
 
     internal static void ThrowNestedModuleLoadException(System.Exception innerException, System.Exception nestedException) {
-        throw new global::b.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module " +
+        throw new global::CrtImplementationDetails.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module " +
                 "to fail to load.\n", 
                 innerException, 
                 nestedException);
     }
 
     internal static void ThrowModuleLoadException(string errorMessage) {
-        throw new global::b.ModuleLoadException(errorMessage);
+        throw new global::CrtImplementationDetails.ModuleLoadException(errorMessage);
     }
 
     internal static void ThrowModuleLoadException(string errorMessage, System.Exception innerException) {
-        throw new global::b.ModuleLoadException(errorMessage, innerException);
+        throw new global::CrtImplementationDetails.ModuleLoadException(errorMessage, innerException);
     }
 
     internal static void RegisterModuleUninitializer(System.EventHandler handler) {
-        global::b.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+        global::CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
     }
 
     [global::System.Security.SecuritySafeCriticalAttribute()]
@@ -394,23 +394,23 @@ internal partial class PluginModule {
     }
 
     internal static void ResetVtableState() {
-        vtableState = global::b.Progress.State.IDLE;
+        vtableState = global::CrtImplementationDetails.Progress.State.IDLE;
     }
 
     internal static void ResetNativeState() {
-        nativeState = global::b.Progress.State.IDLE;
+        nativeState = global::CrtImplementationDetails.Progress.State.IDLE;
     }
 
     internal static void ResetProcessState() {
-        processState = global::b.Progress.State.IDLE;
+        processState = global::CrtImplementationDetails.Progress.State.IDLE;
     }
 
     internal static void ResetDomainState() {
-        domainState = global::b.Progress.State.IDLE;
+        domainState = global::CrtImplementationDetails.Progress.State.IDLE;
     }
 
     [global::System.Security.SecurityCriticalAttribute()]
-    internal static unsafe void InitializeDefaultDomain(global::b.LanguageSupport* module_initialiser) {
+    internal static unsafe void InitializeDefaultDomain(global::CrtImplementationDetails.LanguageSupport* module_initialiser) {
         GcHandleAssign(((aj*)(module_initialiser)), "The C++ module failed to load while attempting to initialize the default appdomain." +
                 "\n");
         jn();
@@ -418,7 +418,7 @@ internal partial class PluginModule {
 
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.Security.SecurityCriticalAttribute()]
-    internal static unsafe void InitializeUninitializer(global::b.LanguageSupport* module_initialiser) {
+    internal static unsafe void InitializeUninitializer(global::CrtImplementationDetails.LanguageSupport* module_initialiser) {
         GcHandleAssign(((aj*)(module_initialiser)), "The C++ module failed to load during registration for the unload events.\n");
         RegisterModuleUninitializer(new global::System.EventHandler(DomainUnload));
     }
@@ -460,7 +460,7 @@ internal partial class PluginModule {
     [global::System.Runtime.ConstrainedExecution.ReliabilityContractAttribute(global::System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, global::System.Runtime.ConstrainedExecution.Cer.Success)]
     [global::System.Security.SecurityCriticalAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    internal static unsafe void CleanupModule(global::b.LanguageSupport* module_initialiser, System.Exception innerException) {
+    internal static unsafe void CleanupModule(global::CrtImplementationDetails.LanguageSupport* module_initialiser, System.Exception innerException) {
         try {
             bool fFinalCleanup = (global::System.Threading.Interlocked.Decrement(ref hf) == 0);
             RunAppExitCallbacks();
@@ -474,20 +474,20 @@ internal partial class PluginModule {
     }
 
     [global::System.Security.SecurityCriticalAttribute()]
-    internal static unsafe b.LanguageSupport* LanguageSupportConstruct(global::b.LanguageSupport* module_initialiser) {
+    internal static unsafe CrtImplementationDetails.LanguageSupport* LanguageSupportConstruct(global::CrtImplementationDetails.LanguageSupport* module_initialiser) {
         GcHandleConstruct(((aj*)(module_initialiser)));
         return module_initialiser;
     }
 
     [global::System.Security.SecurityCriticalAttribute()]
-    internal static unsafe void LanguageSupportDestruct(global::b.LanguageSupport* module_initialiser) {
+    internal static unsafe void LanguageSupportDestruct(global::CrtImplementationDetails.LanguageSupport* module_initialiser) {
         GcHandleDestruct(((aj*)(module_initialiser)));
     }
 
     [global::System.Runtime.ConstrainedExecution.ReliabilityContractAttribute(global::System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, global::System.Runtime.ConstrainedExecution.Cer.Success)]
     [global::System.Security.SecurityCriticalAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    internal static unsafe void LanguageSupportInitialize(global::b.LanguageSupport* module_initialiser) {
+    internal static unsafe void LanguageSupportInitialize(global::CrtImplementationDetails.LanguageSupport* module_initialiser) {
         bool fFinalCleanup = false;
         global::System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
         try {
@@ -628,7 +628,7 @@ internal partial class PluginModule {
 
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static global::System.ModuleHandle GetModuleHandle() {
-        return typeof(global::b.ThisModule).Module.ModuleHandle;
+        return typeof(global::CrtImplementationDetails.ThisModule).Module.ModuleHandle;
     }
 
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -46,7 +46,7 @@ internal partial class PluginModule {
     // The module's start, as the C++/CLI module constructor was.
     [global::System.Runtime.CompilerServices.ModuleInitializerAttribute()]
     internal static unsafe void ModuleLoad() {
-        global::b.LanguageSupport languageSupport;
+        global::CrtImplementationDetails.LanguageSupport languageSupport;
         LanguageSupportConstruct(&languageSupport);
         try {
             LanguageSupportInitialize(&languageSupport);
@@ -74,7 +74,7 @@ internal partial class PluginModule {
 
     [global::System.Security.SecurityCriticalAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    internal static unsafe void kb(global::b.LanguageSupport* module_initialiser) {
+    internal static unsafe void kb(global::CrtImplementationDetails.LanguageSupport* module_initialiser) {
         if (!IsSafeToInitialize()) {
             throw new global::System.InvalidOperationException("The C++ module cannot be initialized while a DllMain call is under way.\n");
         }
@@ -83,26 +83,26 @@ internal partial class PluginModule {
         }
         if (jk() && !he) {
             GcHandleAssign(((aj*)(module_initialiser)), "The C++ module failed to load during native initialization.\n");
-            nativeState = global::b.Progress.State.STARTED;
+            nativeState = global::CrtImplementationDetails.Progress.State.STARTED;
             __native_startup_state = __enative_startup_state.__initializing;
             CreateModuleInitialiser();
             __native_startup_state = __enative_startup_state.__initialized;
             he = true;
             hi = true;
-            nativeState = global::b.Progress.State.COMPLETED;
+            nativeState = global::CrtImplementationDetails.Progress.State.COMPLETED;
         }
         if (jj() && !hc) {
             GcHandleAssign(((aj*)(module_initialiser)), "The C++ module failed to load during process initialization.\n");
-            processState = global::b.Progress.State.STARTED;
+            processState = global::CrtImplementationDetails.Progress.State.STARTED;
             _initatexit_m();
             hc = true;
-            processState = global::b.Progress.State.COMPLETED;
+            processState = global::CrtImplementationDetails.Progress.State.COMPLETED;
         }
         GcHandleAssign(((aj*)(module_initialiser)), "The C++ module failed to load during appdomain initialization.\n");
-        domainState = global::b.Progress.State.STARTED;
+        domainState = global::CrtImplementationDetails.Progress.State.STARTED;
         _initatexit_app_domain();
         domainInitialized = true;
-        domainState = global::b.Progress.State.COMPLETED;
+        domainState = global::CrtImplementationDetails.Progress.State.COMPLETED;
         initialized = 1;
         InitializeUninitializer(module_initialiser);
     }

@@ -37,13 +37,13 @@ public class ModuleLifecycleTests {
 
         // refused load: a DllMain call (process attach) is under way.
         PluginModule.__native_dllmain_reason = 1u;
-        global::b.LanguageSupport languageSupport;
+        global::CrtImplementationDetails.LanguageSupport languageSupport;
         PluginModule.LanguageSupportConstruct(&languageSupport);
-        global::b.ModuleLoadException refused = null;
+        global::CrtImplementationDetails.ModuleLoadException refused = null;
         try {
             PluginModule.LanguageSupportInitialize(&languageSupport);
         }
-        catch (global::b.ModuleLoadException e) {
+        catch (global::CrtImplementationDetails.ModuleLoadException e) {
             refused = e;
         }
         finally {
@@ -71,7 +71,7 @@ public class ModuleLifecycleTests {
         global::System.Exception inner = new global::System.Exception("inner");
         global::System.Exception nested = new global::System.Exception("nested");
 
-        global::b.ModuleLoadExceptionHandlerException thrown = Assert.Throws<global::b.ModuleLoadExceptionHandlerException>(() => PluginModule.ThrowNestedModuleLoadException(inner, nested));
+        global::CrtImplementationDetails.ModuleLoadExceptionHandlerException thrown = Assert.Throws<global::CrtImplementationDetails.ModuleLoadExceptionHandlerException>(() => PluginModule.ThrowNestedModuleLoadException(inner, nested));
 
         Assert.Same(inner, thrown.InnerException);
         Assert.Same(nested, thrown.NestedException);
