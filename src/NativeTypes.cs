@@ -50,9 +50,10 @@ internal struct _EXCEPTION_POINTERS {
 internal struct _GUID {
 }
 
+// C++/CLI's gcroot<System::String ^>: the GC handle of a string, in native memory.
 [global::System.Runtime.InteropServices.StructLayoutAttribute(global::System.Runtime.InteropServices.LayoutKind.Sequential, Size=4)]
 [global::System.Runtime.CompilerServices.NativeCppClassAttribute()]
-internal struct aj {
+internal struct gcroot {
 }
 
 [global::System.Runtime.InteropServices.StructLayoutAttribute(global::System.Runtime.InteropServices.LayoutKind.Sequential, Size=1)]

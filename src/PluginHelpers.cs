@@ -411,7 +411,7 @@ internal partial class PluginModule {
 
     [global::System.Security.SecurityCriticalAttribute()]
     internal static unsafe void InitializeDefaultDomain(global::CrtImplementationDetails.LanguageSupport* module_initialiser) {
-        GcHandleAssign(((aj*)(module_initialiser)), "The C++ module failed to load while attempting to initialize the default appdomain." +
+        GcHandleAssign(((gcroot*)(module_initialiser)), "The C++ module failed to load while attempting to initialize the default appdomain." +
                 "\n");
         jn();
     }
@@ -419,7 +419,7 @@ internal partial class PluginModule {
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.Security.SecurityCriticalAttribute()]
     internal static unsafe void InitializeUninitializer(global::CrtImplementationDetails.LanguageSupport* module_initialiser) {
-        GcHandleAssign(((aj*)(module_initialiser)), "The C++ module failed to load during registration for the unload events.\n");
+        GcHandleAssign(((gcroot*)(module_initialiser)), "The C++ module failed to load during registration for the unload events.\n");
         RegisterModuleUninitializer(new global::System.EventHandler(DomainUnload));
     }
 
@@ -475,13 +475,13 @@ internal partial class PluginModule {
 
     [global::System.Security.SecurityCriticalAttribute()]
     internal static unsafe CrtImplementationDetails.LanguageSupport* LanguageSupportConstruct(global::CrtImplementationDetails.LanguageSupport* module_initialiser) {
-        GcHandleConstruct(((aj*)(module_initialiser)));
+        GcHandleConstruct(((gcroot*)(module_initialiser)));
         return module_initialiser;
     }
 
     [global::System.Security.SecurityCriticalAttribute()]
     internal static unsafe void LanguageSupportDestruct(global::CrtImplementationDetails.LanguageSupport* module_initialiser) {
-        GcHandleDestruct(((aj*)(module_initialiser)));
+        GcHandleDestruct(((gcroot*)(module_initialiser)));
     }
 
     [global::System.Runtime.ConstrainedExecution.ReliabilityContractAttribute(global::System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, global::System.Runtime.ConstrainedExecution.Cer.Success)]
@@ -491,7 +491,7 @@ internal partial class PluginModule {
         bool fFinalCleanup = false;
         global::System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
         try {
-            GcHandleAssign(((aj*)(module_initialiser)), "The C++ module failed to load.\n");
+            GcHandleAssign(((gcroot*)(module_initialiser)), "The C++ module failed to load.\n");
             global::System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
             try { }
             finally {
@@ -504,13 +504,13 @@ internal partial class PluginModule {
             if (fFinalCleanup) {
                 CleanupModule(module_initialiser, innerException);
             }
-            ThrowModuleLoadException(GcHandleToString(((aj*)(module_initialiser))), innerException);
+            ThrowModuleLoadException(GcHandleToString(((gcroot*)(module_initialiser))), innerException);
         }
     }
 
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.Security.SecuritySafeCriticalAttribute()]
-    internal static unsafe aj* GcHandleConstruct(aj* valuetype_gchandle) {
+    internal static unsafe gcroot* GcHandleConstruct(gcroot* valuetype_gchandle) {
         global::System.IntPtr handle = ((global::System.IntPtr)(global::System.Runtime.InteropServices.GCHandle.Alloc((object)null)));
         (*(((int*)(valuetype_gchandle)))) = ((int)(handle.ToPointer()));
         return valuetype_gchandle;
@@ -518,7 +518,7 @@ internal partial class PluginModule {
 
     [global::System.Security.SecurityCriticalAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    internal static unsafe void GcHandleDestruct(aj* valuetype_gchandle) {
+    internal static unsafe void GcHandleDestruct(gcroot* valuetype_gchandle) {
         global::System.IntPtr handle = new global::System.IntPtr((*(((int*)(valuetype_gchandle)))));
         global::System.Runtime.InteropServices.GCHandle gcHandle = ((global::System.Runtime.InteropServices.GCHandle)(handle));
         gcHandle.Free();
@@ -527,7 +527,7 @@ internal partial class PluginModule {
 
     [global::System.Security.SecurityCriticalAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    internal static unsafe aj* GcHandleAssign(aj* valuetype_gchandle, string str) {
+    internal static unsafe gcroot* GcHandleAssign(gcroot* valuetype_gchandle, string str) {
         global::System.IntPtr handle = new global::System.IntPtr((*(((int*)(valuetype_gchandle)))));
         global::System.Runtime.InteropServices.GCHandle gcHandle = ((global::System.Runtime.InteropServices.GCHandle)(handle));
         gcHandle.Target = str;
@@ -535,7 +535,7 @@ internal partial class PluginModule {
     }
 
     [global::System.Security.SecuritySafeCriticalAttribute()]
-    internal static unsafe string GcHandleToString(aj* valuetype_gchandle) {
+    internal static unsafe string GcHandleToString(gcroot* valuetype_gchandle) {
         global::System.IntPtr handle = new global::System.IntPtr((*(((int*)(valuetype_gchandle)))));
         global::System.Runtime.InteropServices.GCHandle gcHandle = ((global::System.Runtime.InteropServices.GCHandle)(handle));
         return ((string)(gcHandle.Target));

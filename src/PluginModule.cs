@@ -82,7 +82,7 @@ internal partial class PluginModule {
             InitializeDefaultDomain(module_initialiser);
         }
         if (jk() && !he) {
-            GcHandleAssign(((aj*)(module_initialiser)), "The C++ module failed to load during native initialization.\n");
+            GcHandleAssign(((gcroot*)(module_initialiser)), "The C++ module failed to load during native initialization.\n");
             nativeState = global::CrtImplementationDetails.Progress.State.STARTED;
             __native_startup_state = __enative_startup_state.__initializing;
             CreateModuleInitialiser();
@@ -92,13 +92,13 @@ internal partial class PluginModule {
             nativeState = global::CrtImplementationDetails.Progress.State.COMPLETED;
         }
         if (jj() && !hc) {
-            GcHandleAssign(((aj*)(module_initialiser)), "The C++ module failed to load during process initialization.\n");
+            GcHandleAssign(((gcroot*)(module_initialiser)), "The C++ module failed to load during process initialization.\n");
             processState = global::CrtImplementationDetails.Progress.State.STARTED;
             _initatexit_m();
             hc = true;
             processState = global::CrtImplementationDetails.Progress.State.COMPLETED;
         }
-        GcHandleAssign(((aj*)(module_initialiser)), "The C++ module failed to load during appdomain initialization.\n");
+        GcHandleAssign(((gcroot*)(module_initialiser)), "The C++ module failed to load during appdomain initialization.\n");
         domainState = global::CrtImplementationDetails.Progress.State.STARTED;
         _initatexit_app_domain();
         domainInitialized = true;
