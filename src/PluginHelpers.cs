@@ -319,7 +319,7 @@ internal partial class PluginModule {
                 delete(((void*)(global_modinit_obj)));
             }
         }
-        an = return_value;
+        moduleInitialiser = return_value;
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -372,13 +372,13 @@ internal partial class PluginModule {
     [global::System.Security.SecuritySafeCriticalAttribute()]
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool ShouldInitializeNative() {
-        return (jj() && !hc)
-            || (jk() && !he && __native_startup_state == __enative_startup_state.__uninitialized);
+        return (jj() && !processInitialized)
+            || (jk() && !nativeInitialized && __native_startup_state == __enative_startup_state.__uninitialized);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool IsDllMainInitialized() {
-        return hd;
+        return dllMainInitialized;
     }
 
     internal static void ResetInitialized() {
@@ -431,13 +431,13 @@ internal partial class PluginModule {
     [global::System.Security.SecurityCriticalAttribute()]
     internal static unsafe int DefaultDomainExitCallback(void* cookie) {
         _exit_callback();
-        hc = false;
-        if (hi) {
+        processInitialized = false;
+        if (nativeStartedByModule) {
             _cexit();
             __native_startup_state = __enative_startup_state.__uninitialized;
-            hi = false;
+            nativeStartedByModule = false;
         }
-        he = false;
+        nativeInitialized = false;
         return 0;
     }
 
@@ -448,7 +448,7 @@ internal partial class PluginModule {
         if (initialized != 0) {
             int alreadyUnloading = global::System.Threading.Interlocked.Exchange(ref uninitializing, 1);
             if (alreadyUnloading == 0) {
-                bool fFinalCleanup = (global::System.Threading.Interlocked.Decrement(ref hf) == 0);
+                bool fFinalCleanup = (global::System.Threading.Interlocked.Decrement(ref domainCount) == 0);
                 RunAppExitCallbacks();
                 if (fFinalCleanup) {
                     ke();
@@ -462,7 +462,7 @@ internal partial class PluginModule {
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static unsafe void CleanupModule(global::CrtImplementationDetails.LanguageSupport* module_initialiser, System.Exception innerException) {
         try {
-            bool fFinalCleanup = (global::System.Threading.Interlocked.Decrement(ref hf) == 0);
+            bool fFinalCleanup = (global::System.Threading.Interlocked.Decrement(ref domainCount) == 0);
             RunAppExitCallbacks();
             if (fFinalCleanup) {
                 ke();
@@ -495,7 +495,7 @@ internal partial class PluginModule {
             global::System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
             try { }
             finally {
-                global::System.Threading.Interlocked.Increment(ref hf);
+                global::System.Threading.Interlocked.Increment(ref domainCount);
                 fFinalCleanup = true;
             }
             kb(module_initialiser);
@@ -605,9 +605,9 @@ internal partial class PluginModule {
         int returnValue = 0;
         if (EnsureDefaultDomain() == value) {
             global::System.IntPtr pv = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
-            hn = ((void**)(EncodePointer(pv.ToPointer())));
-            ho = hn;
-            hm = 32u;
+            __onexitbegin_m = ((void**)(EncodePointer(pv.ToPointer())));
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size = 32u;
             returnValue = 1;
         }
         return returnValue;

@@ -12,36 +12,36 @@ internal partial class PluginModule {
 
     // The per-process part is initialised.
     [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
-    internal static bool hc;
+    internal static bool processInitialized;
 
     // The native part is initialised.
     [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
-    internal static bool he;
+    internal static bool nativeInitialized;
 
     // The native part was initialised by the module's own start, so shut-down calls _cexit.
     [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
-    internal static bool hi;
+    internal static bool nativeStartedByModule;
 
     // The native part was initialised from DllMain, which never happens in this module.
     [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
-    internal static bool hd;
+    internal static bool dllMainInitialized;
 
     // How many application domains hold the module.
     [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
-    internal static int hf;
+    internal static int domainCount;
 
     // The per-process exit table: size, begin and end.
     [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
-    internal static uint hm;
+    internal static uint __exit_list_size;
 
     [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
-    internal static unsafe void** hn;
+    internal static unsafe void** __onexitbegin_m;
 
     [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
-    internal static unsafe void** ho;
+    internal static unsafe void** __onexitend_m;
 
     [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
-    internal static unsafe ModuleInitialiser* an;
+    internal static unsafe ModuleInitialiser* moduleInitialiser;
 
     // The module's start, as the C++/CLI module constructor was.
     [global::System.Runtime.CompilerServices.ModuleInitializerAttribute()]
@@ -81,21 +81,21 @@ internal partial class PluginModule {
         if (ShouldInitializeNative()) {
             InitializeDefaultDomain(module_initialiser);
         }
-        if (jk() && !he) {
+        if (jk() && !nativeInitialized) {
             GcHandleAssign(((gcroot*)(module_initialiser)), "The C++ module failed to load during native initialization.\n");
             nativeState = global::CrtImplementationDetails.Progress.State.STARTED;
             __native_startup_state = __enative_startup_state.__initializing;
             CreateModuleInitialiser();
             __native_startup_state = __enative_startup_state.__initialized;
-            he = true;
-            hi = true;
+            nativeInitialized = true;
+            nativeStartedByModule = true;
             nativeState = global::CrtImplementationDetails.Progress.State.COMPLETED;
         }
-        if (jj() && !hc) {
+        if (jj() && !processInitialized) {
             GcHandleAssign(((gcroot*)(module_initialiser)), "The C++ module failed to load during process initialization.\n");
             processState = global::CrtImplementationDetails.Progress.State.STARTED;
             _initatexit_m();
-            hc = true;
+            processInitialized = true;
             processState = global::CrtImplementationDetails.Progress.State.COMPLETED;
         }
         GcHandleAssign(((gcroot*)(module_initialiser)), "The C++ module failed to load during appdomain initialization.\n");
@@ -130,7 +130,7 @@ internal partial class PluginModule {
 
     [global::System.Security.SecurityCriticalAttribute()]
     internal static unsafe void _exit_callback() {
-        RunExitTable(ref hn, ref ho);
+        RunExitTable(ref __onexitbegin_m, ref __onexitend_m);
     }
 
     // Calls the table's entries newest first, frees it and drops the default-domain reference that its _initatexit_* took.

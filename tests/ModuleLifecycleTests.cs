@@ -16,12 +16,12 @@ public class ModuleLifecycleTests {
     public unsafe void ModuleStartsRefusesALoadUnderDllMainAndShutsDown() {
         // start: the first use of PluginModule has loaded the module.
         Assert.Equal(1, PluginModule.initialized);
-        Assert.True(PluginModule.hc && PluginModule.he && PluginModule.hi);
+        Assert.True(PluginModule.processInitialized && PluginModule.nativeInitialized && PluginModule.nativeStartedByModule);
         Assert.Equal(__enative_startup_state.__initialized, PluginModule.__native_startup_state);
-        Assert.True(PluginModule.an != null);
-        Assert.True(PluginModule.hn != null && PluginModule.__onexitbegin_app_domain != null);
+        Assert.True(PluginModule.moduleInitialiser != null);
+        Assert.True(PluginModule.__onexitbegin_m != null && PluginModule.__onexitbegin_app_domain != null);
         Assert.True(PluginModule.HasDefaultDomain());
-        Assert.Equal(1, PluginModule.hf);
+        Assert.Equal(1, PluginModule.domainCount);
 
         // entries placed at the end of the app-domain table are called by _app_exit_callback, newest first.
         void** end = (void**)PluginModule.DecodePointer(PluginModule.__onexitend_app_domain);
@@ -52,17 +52,17 @@ public class ModuleLifecycleTests {
         }
         Assert.NotNull(refused);
         Assert.IsType<global::System.InvalidOperationException>(refused.InnerException);
-        Assert.Equal(1, PluginModule.hf);
+        Assert.Equal(1, PluginModule.domainCount);
 
         // shut-down, and a second call that changes nothing.
         PluginModule.DomainUnload(null, global::System.EventArgs.Empty);
-        Assert.True(PluginModule.hn == null && PluginModule.ho == null);
-        Assert.False(PluginModule.hc || PluginModule.he || PluginModule.hi);
+        Assert.True(PluginModule.__onexitbegin_m == null && PluginModule.__onexitend_m == null);
+        Assert.False(PluginModule.processInitialized || PluginModule.nativeInitialized || PluginModule.nativeStartedByModule);
         Assert.Equal(__enative_startup_state.__uninitialized, PluginModule.__native_startup_state);
         Assert.False(PluginModule.HasDefaultDomain());
-        Assert.Equal(0, PluginModule.hf);
+        Assert.Equal(0, PluginModule.domainCount);
         PluginModule.DomainUnload(null, global::System.EventArgs.Empty);
-        Assert.Equal(0, PluginModule.hf);
+        Assert.Equal(0, PluginModule.domainCount);
         Assert.False(PluginModule.HasDefaultDomain());
     }
 
