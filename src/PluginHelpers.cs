@@ -297,7 +297,7 @@ internal partial class PluginModule {
             }
             return ((((uint)blue << 8) | green) << 8) | red;
         }
-        return hs(rgbColor, (float)((double)GetBrightness(rgbColor) + amount));
+        return SetBrightness(rgbColor, (float)((double)GetBrightness(rgbColor) + amount));
     }
 
     internal static unsafe void CreateModuleInitialiser() {
@@ -372,8 +372,8 @@ internal partial class PluginModule {
     [global::System.Security.SecuritySafeCriticalAttribute()]
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool ShouldInitializeNative() {
-        return (jj() && !processInitialized)
-            || (jk() && !nativeInitialized && __native_startup_state == __enative_startup_state.__uninitialized);
+        return (HasPerProcess() && !processInitialized)
+            || (HasNative() && !nativeInitialized && __native_startup_state == __enative_startup_state.__uninitialized);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -413,7 +413,7 @@ internal partial class PluginModule {
     internal static unsafe void InitializeDefaultDomain(global::CrtImplementationDetails.LanguageSupport* module_initialiser) {
         GcHandleAssign(((gcroot*)(module_initialiser)), "The C++ module failed to load while attempting to initialize the default appdomain." +
                 "\n");
-        jn();
+        DoCallBackInDefaultDomain();
     }
 
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -451,7 +451,7 @@ internal partial class PluginModule {
                 bool fFinalCleanup = (global::System.Threading.Interlocked.Decrement(ref domainCount) == 0);
                 RunAppExitCallbacks();
                 if (fFinalCleanup) {
-                    ke();
+                    UninitializeDefaultDomain();
                 }
             }
         }
@@ -465,7 +465,7 @@ internal partial class PluginModule {
             bool fFinalCleanup = (global::System.Threading.Interlocked.Decrement(ref domainCount) == 0);
             RunAppExitCallbacks();
             if (fFinalCleanup) {
-                ke();
+                UninitializeDefaultDomain();
             }
         }
         catch (System.Exception nestedException) {
@@ -498,7 +498,7 @@ internal partial class PluginModule {
                 global::System.Threading.Interlocked.Increment(ref domainCount);
                 fFinalCleanup = true;
             }
-            kb(module_initialiser);
+            InitializeModule(module_initialiser);
         }
         catch (System.Exception innerException) {
             if (fFinalCleanup) {
@@ -555,7 +555,7 @@ internal partial class PluginModule {
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static unsafe void SetDefaultDomain(object value) {
         defaultDomainHandle = ((void*)(0));
-        kq(value);
+        AllocDefaultDomainHandle(value);
     }
 
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -580,7 +580,7 @@ internal partial class PluginModule {
     internal static void RemoveDefaultDomainReference() {
         defaultDomainRefCount = defaultDomainRefCount - 1;
         if (defaultDomainRefCount == 0) {
-            ks();
+            FreeDefaultDomainHandle();
         }
     }
 

@@ -1,4 +1,4 @@
-// The C runtime members of the module that PluginHelpers.cs calls, hs, and the module's start.
+// The C runtime members of the module that PluginHelpers.cs calls, SetBrightness, and the module's start.
 internal partial class PluginModule {
     // No DllMain call is under way while these are uint.MaxValue; a managed module never sets them otherwise.
     [global::System.Runtime.CompilerServices.FixedAddressValueTypeAttribute()]
@@ -57,31 +57,31 @@ internal partial class PluginModule {
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool jj() {
+    internal static bool HasPerProcess() {
         return true;
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool jk() {
+    internal static bool HasNative() {
         return true;
     }
 
     // Runs DefaultDomainNoOp in the default application domain, which is this process's one domain.
     [global::System.Security.SecurityCriticalAttribute()]
-    internal static unsafe void jn() {
+    internal static unsafe void DoCallBackInDefaultDomain() {
         DefaultDomainNoOp(null);
     }
 
     [global::System.Security.SecurityCriticalAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    internal static unsafe void kb(global::CrtImplementationDetails.LanguageSupport* module_initialiser) {
+    internal static unsafe void InitializeModule(global::CrtImplementationDetails.LanguageSupport* module_initialiser) {
         if (!IsSafeToInitialize()) {
             throw new global::System.InvalidOperationException("The C++ module cannot be initialized while a DllMain call is under way.\n");
         }
         if (ShouldInitializeNative()) {
             InitializeDefaultDomain(module_initialiser);
         }
-        if (jk() && !nativeInitialized) {
+        if (HasNative() && !nativeInitialized) {
             GcHandleAssign(((gcroot*)(module_initialiser)), "The C++ module failed to load during native initialization.\n");
             nativeState = global::CrtImplementationDetails.Progress.State.STARTED;
             __native_startup_state = __enative_startup_state.__initializing;
@@ -91,7 +91,7 @@ internal partial class PluginModule {
             nativeStartedByModule = true;
             nativeState = global::CrtImplementationDetails.Progress.State.COMPLETED;
         }
-        if (jj() && !processInitialized) {
+        if (HasPerProcess() && !processInitialized) {
             GcHandleAssign(((gcroot*)(module_initialiser)), "The C++ module failed to load during process initialization.\n");
             processState = global::CrtImplementationDetails.Progress.State.STARTED;
             _initatexit_m();
@@ -108,17 +108,17 @@ internal partial class PluginModule {
     }
 
     [global::System.Security.SecurityCriticalAttribute()]
-    internal static unsafe void ke() {
+    internal static unsafe void UninitializeDefaultDomain() {
         DefaultDomainExitCallback(null);
     }
 
     [global::System.Security.SecurityCriticalAttribute()]
-    internal static unsafe void kq(object value) {
+    internal static unsafe void AllocDefaultDomainHandle(object value) {
         defaultDomainHandle = ((global::System.IntPtr)(global::System.Runtime.InteropServices.GCHandle.Alloc(value))).ToPointer();
     }
 
     [global::System.Security.SecurityCriticalAttribute()]
-    internal static unsafe void ks() {
+    internal static unsafe void FreeDefaultDomainHandle() {
         ((global::System.Runtime.InteropServices.GCHandle)(new global::System.IntPtr(defaultDomainHandle))).Free();
         defaultDomainHandle = ((void*)(0));
     }
@@ -151,7 +151,7 @@ internal partial class PluginModule {
     }
 
     // Sets the colour's HLS luminance to brightness (0..1) and keeps its hue and saturation.
-    internal static unsafe uint hs(uint rgbColor, float brightness) {
+    internal static unsafe uint SetBrightness(uint rgbColor, float brightness) {
         ushort hue;
         ushort luminance;
         ushort saturation;
