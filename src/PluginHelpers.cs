@@ -301,22 +301,22 @@ internal partial class PluginModule {
     }
 
     internal static unsafe void CreateModuleInitialiser() {
-        ModuleInitialiser* global_modinit_obj = ((ModuleInitialiser*)(@new(1u)));
-        bool global_omni_mutex_hasLock = false;
+        ModuleInitialiser* initialiser = ((ModuleInitialiser*)(@new(1u)));
+        bool initialiserKept = false;
         ModuleInitialiser* return_value;
         try{
-        if ((global_modinit_obj == ((ModuleInitialiser*)(0)))) {
+        if ((initialiser == ((ModuleInitialiser*)(0)))) {
             return_value = ((ModuleInitialiser*)(0));
-            global_omni_mutex_hasLock = true;
+            initialiserKept = true;
         } else {
             System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
-            return_value = global_modinit_obj;
-            global_omni_mutex_hasLock = true;
+            return_value = initialiser;
+            initialiserKept = true;
         }
         }
         finally {
-            if ( !global_omni_mutex_hasLock) {
-                delete(((void*)(global_modinit_obj)));
+            if ( !initialiserKept) {
+                delete(((void*)(initialiser)));
             }
         }
         moduleInitialiser = return_value;
