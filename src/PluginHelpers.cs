@@ -60,12 +60,12 @@ internal partial class PluginModule {
     [global::System.Runtime.InteropServices.DllImportAttribute("SHLWAPI.dll", EntryPoint="ColorHLSToRGB", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern uint ColorHLSToRGB(ushort p0, ushort p1, ushort p2);
+    internal static extern uint ColorHLSToRGB(ushort hue, ushort luminance, ushort saturation);
     
     [global::System.Runtime.InteropServices.DllImportAttribute("SHLWAPI.dll", EntryPoint="ColorRGBToHLS", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe void ColorRGBToHLS(uint p0, ushort* p1, ushort* p2, ushort* p3);
+    internal static extern unsafe void ColorRGBToHLS(uint rgbColor, ushort* hue, ushort* luminance, ushort* saturation);
     
     [global::System.Runtime.InteropServices.DllImportAttribute("KERNEL32.dll", EntryPoint="MulDiv", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -75,12 +75,12 @@ internal partial class PluginModule {
     [global::System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", EntryPoint="??3@YAXPAX@Z", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe void delete(void* p0);
+    internal static extern unsafe void delete(void* pointer);
     
     [global::System.Runtime.InteropServices.DllImportAttribute("MSVCR100.dll", EntryPoint="??2@YAPAXI@Z", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe void* @new(uint p0);
+    internal static extern unsafe void* @new(uint size);
     
     [global::System.Runtime.InteropServices.DllImportAttribute("USER32.dll", EntryPoint="SendMessageW", SetLastError=true, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.StdCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
