@@ -237,13 +237,13 @@ internal partial class PluginModule {
             byte oldRed = (byte)(rgbColor);
             byte oldGreen = (byte)(rgbColor >> 8);
             byte oldBlue = (byte)(rgbColor >> 16);
-            if (amount > (float)(0)) {
+            if (amount > 0.0F) {
                 float redValue;
                 float greenValue;
                 float blueValue;
                 double newRed = (double)(255 - oldRed) * (double)amount + oldRed;
                 if (255.0 < newRed) {
-                    redValue = (float)255.0;
+                    redValue = 255.0F;
                 }
                 else {
                     redValue = (float)newRed;
@@ -251,7 +251,7 @@ internal partial class PluginModule {
                 red = (byte)(((uint)redValue) & 255u);
                 double newGreen = (double)(255 - oldGreen) * (double)amount + oldGreen;
                 if (255.0 < newGreen) {
-                    greenValue = (float)255.0;
+                    greenValue = 255.0F;
                 }
                 else {
                     greenValue = (float)newGreen;
@@ -259,7 +259,7 @@ internal partial class PluginModule {
                 green = (byte)(((uint)greenValue) & 255u);
                 double newBlue = (double)(255 - oldBlue) * (double)amount + oldBlue;
                 if (255.0 < newBlue) {
-                    blueValue = (float)255.0;
+                    blueValue = 255.0F;
                 }
                 else {
                     blueValue = (float)newBlue;
@@ -272,7 +272,7 @@ internal partial class PluginModule {
                 float blueValue;
                 double newRed = amount * (double)oldRed + oldRed;
                 if (0.0 > newRed) {
-                    redValue = (float)0.0;
+                    redValue = 0.0F;
                 }
                 else {
                     redValue = (float)newRed;
@@ -297,7 +297,7 @@ internal partial class PluginModule {
             }
             return ((((uint)blue << 8) | green) << 8) | red;
         }
-        return SetBrightness(rgbColor, (float)((double)GetBrightness(rgbColor) + amount));
+        return SetBrightness(rgbColor, GetBrightness(rgbColor) + amount);
     }
 
     internal static unsafe void CreateModuleInitialiser() {
@@ -305,8 +305,8 @@ internal partial class PluginModule {
         bool initialiserKept = false;
         ModuleInitialiser* return_value;
         try{
-        if ((initialiser == ((ModuleInitialiser*)(0)))) {
-            return_value = ((ModuleInitialiser*)(0));
+        if (initialiser == null) {
+            return_value = null;
             initialiserKept = true;
         } else {
             System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
@@ -316,7 +316,7 @@ internal partial class PluginModule {
         }
         finally {
             if ( !initialiserKept) {
-                delete(((void*)(initialiser)));
+                delete(initialiser);
             }
         }
         moduleInitialiser = return_value;
@@ -351,7 +351,7 @@ internal partial class PluginModule {
     [global::System.Security.SecuritySafeCriticalAttribute()]
     internal static unsafe global::System.Guid FromGUID(_GUID* guid) {
         byte* bytes = (byte*)(guid);
-        return new global::System.Guid(((uint)(*((int*)(bytes))))
+        return new global::System.Guid(*((uint*)(bytes))
                     , *((ushort*)(bytes + 4)), *((ushort*)(bytes + 6)), bytes[8]
                     , bytes[9]
                     , bytes[10]
@@ -365,7 +365,7 @@ internal partial class PluginModule {
 
     [global::System.Security.SecuritySafeCriticalAttribute()]
     internal static unsafe int DefaultDomainNoOp(void* cookie) {
-        global::System.GC.KeepAlive((object)2147483647);
+        global::System.GC.KeepAlive(int.MaxValue);
         return 0;
     }
 
@@ -544,7 +544,7 @@ internal partial class PluginModule {
     [global::System.Security.SecurityCriticalAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static unsafe global::System.ValueType GetDefaultDomainHandle() {
-        if ((defaultDomainHandle != ((void*)(0)))) {
+        if (defaultDomainHandle != null) {
             global::System.IntPtr handle = new global::System.IntPtr(defaultDomainHandle);
             return ((global::System.ValueType)(global::System.Runtime.InteropServices.GCHandle.FromIntPtr(handle)));
         }
@@ -554,7 +554,7 @@ internal partial class PluginModule {
     [global::System.Security.SecurityCriticalAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static unsafe void SetDefaultDomain(object value) {
-        defaultDomainHandle = ((void*)(0));
+        defaultDomainHandle = null;
         AllocDefaultDomainHandle(value);
     }
 
@@ -601,9 +601,8 @@ internal partial class PluginModule {
     [global::System.Security.SecurityCriticalAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static unsafe int _initatexit_m() {
-        bool value = true;
         int returnValue = 0;
-        if (EnsureDefaultDomain() == value) {
+        if (EnsureDefaultDomain()) {
             global::System.IntPtr pv = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
             __onexitbegin_m = ((void**)(EncodePointer(pv.ToPointer())));
             __onexitend_m = __onexitbegin_m;
@@ -616,8 +615,7 @@ internal partial class PluginModule {
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.Security.SecurityCriticalAttribute()]
     internal static unsafe int _initatexit_app_domain() {
-        bool value = true;
-        if (EnsureDefaultDomain() == value) {
+        if (EnsureDefaultDomain()) {
             global::System.IntPtr pv = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
             __onexitbegin_app_domain = ((void**)(EncodePointer(pv.ToPointer())));
             __onexitend_app_domain = __onexitbegin_app_domain;

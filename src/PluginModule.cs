@@ -120,7 +120,7 @@ internal partial class PluginModule {
     [global::System.Security.SecurityCriticalAttribute()]
     internal static unsafe void FreeDefaultDomainHandle() {
         ((global::System.Runtime.InteropServices.GCHandle)(new global::System.IntPtr(defaultDomainHandle))).Free();
-        defaultDomainHandle = ((void*)(0));
+        defaultDomainHandle = null;
     }
 
     [global::System.Security.SecurityCriticalAttribute()]
@@ -136,7 +136,7 @@ internal partial class PluginModule {
     // Calls the table's entries newest first, frees it and drops the default-domain reference that its _initatexit_* took.
     [global::System.Security.SecurityCriticalAttribute()]
     private static unsafe void RunExitTable(ref void** onexitbegin, ref void** onexitend) {
-        if (onexitbegin == ((void**)(0))) {
+        if (onexitbegin == null) {
             return;
         }
         void** begin = ((void**)(DecodePointer(onexitbegin)));
@@ -145,8 +145,8 @@ internal partial class PluginModule {
             ((delegate*<void>)(DecodePointer(*end)))();
         }
         global::System.Runtime.InteropServices.Marshal.FreeHGlobal(new global::System.IntPtr(begin));
-        onexitbegin = ((void**)(0));
-        onexitend = ((void**)(0));
+        onexitbegin = null;
+        onexitend = null;
         ReleaseDefaultDomain();
     }
 
